@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class AICarScript : MonoBehaviour
+{
+	// Seconds the car has been waiting, moving slower than 2.
+	public float waitCounter;
+
+	public void Update()
+	{
+		if ((double)rigidbody.velocity.magnitude < 2.0)
+		{
+			waitCounter += Time.deltaTime;
+		}
+		else
+		{
+			waitCounter = 0f;
+		}
+	}
+}
