@@ -7,7 +7,7 @@ public class AICarScript : MonoBehaviour
 
 	public void Update()
 	{
-		if ((double)rigidbody.velocity.magnitude < 2.0)
+		if (rigidbody.velocity.magnitude < 2f)
 		{
 			waitCounter += Time.deltaTime;
 		}

@@ -24,14 +24,14 @@ public class colorChanger : MonoBehaviour
 	{
 		// Color channels above 1 clamp, so G=10 shows full green.
 		G = 10f;
-		CarObject = (Rigidbody)gameObject.GetComponentInParent(typeof(Rigidbody));
+		CarObject = gameObject.GetComponentInParent<Rigidbody>();
 	}
 
 	public void Update()
 	{
 		// Runs only while the car is nearly stopped (speed under 2) and waitCounter is in (5, 10];
 		// at R += 2 per second, R passes 9 about 4.5 seconds in.
-		if (AIScript.waitCounter > 5f && AIScript.waitCounter <= 10f && (double)CarObject.rigidbody.velocity.magnitude < 2.0)
+		if (AIScript.waitCounter > 5f && AIScript.waitCounter <= 10f && CarObject.rigidbody.velocity.magnitude < 2f)
 		{
 			if (R >= 0f && R <= 10f && G <= 10f)
 			{
@@ -43,7 +43,7 @@ public class colorChanger : MonoBehaviour
 			}
 		}
 		// Red latches once set, so G keeps falling after R passes 10.
-		if (AIScript.waitCounter > 10f && (double)CarObject.rigidbody.velocity.magnitude < 2.0)
+		if (AIScript.waitCounter > 10f && CarObject.rigidbody.velocity.magnitude < 2f)
 		{
 			if (G >= 5f && R >= 9f)
 			{

@@ -1,5 +1,4 @@
 // A plain stand-in for the Unity engine.
-using System;
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -8,7 +7,7 @@ namespace UnityEngine
 	{
 		public GameObject gameObject;
 
-		public Rigidbody rigidbody => (Rigidbody)gameObject.GetComponentInParent(typeof(Rigidbody));
+		public Rigidbody rigidbody => gameObject.GetComponentInParent<Rigidbody>();
 	}
 
 	public class MonoBehaviour : Component { }
@@ -31,7 +30,7 @@ namespace UnityEngine
 			return component;
 		}
 
-		public Component GetComponentInParent(Type type) => components.Find(c => c.gameObject == this && type.IsInstanceOfType(c));
+		public T GetComponentInParent<T>() where T : Component => (T)components.Find(c => c.gameObject == this && c is T);
 	}
 
 	public class Renderer { public Material material = new(); }
