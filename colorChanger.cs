@@ -1,7 +1,5 @@
-using System;
 using UnityEngine;
 
-[Serializable]
 public class colorChanger : MonoBehaviour
 {
 	public AICarScript AIScript;
@@ -15,10 +13,6 @@ public class colorChanger : MonoBehaviour
 	public bool Red;
 
 	public Rigidbody CarObject;
-
-	public colorChanger()
-	{
-	}
 
 	public void Start()
 	{
