@@ -10,11 +10,11 @@ public class adcallernewscript : MonoBehaviour
 	void RequestInterstitial()
 	{
 		string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
-		string adUnitId2 = "YOUR_BANNER_AD_UNIT_ID";
+		string bannerAdUnitId = "YOUR_BANNER_AD_UNIT_ID";
 		this.interstitial = new InterstitialAd(adUnitId);
 		AdRequest request = new AdRequest.Builder().Build();
 		this.interstitial.LoadAd(request);
-		this.banner = new BannerView(adUnitId2, AdSize.Banner, AdPosition.Top);
+		this.banner = new BannerView(bannerAdUnitId, AdSize.Banner, AdPosition.Top);
 		this.banner.LoadAd(request);
 	}
 
