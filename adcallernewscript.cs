@@ -7,7 +7,7 @@ public class adcallernewscript : MonoBehaviour
 	private InterstitialAd interstitial;
 	private BannerView banner;
 
-	void RequestInterstitial()
+	void RequestAds()
 	{
 		string adUnitId = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 		string bannerAdUnitId = "YOUR_BANNER_AD_UNIT_ID";
@@ -20,7 +20,7 @@ public class adcallernewscript : MonoBehaviour
 
 	void Start()
 	{
-		this.RequestInterstitial();
+		this.RequestAds();
 		// A missing key reads as 0, so the banner shows only until this flag is saved, even across
 		// later sessions.
 		if (PlayerPrefs.GetInt("OnceInAGame") == 0)
